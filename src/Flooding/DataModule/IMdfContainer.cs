@@ -1,0 +1,9 @@
+namespace LANNOLOR.Flooding.Interface.DataModule
+{
+    /// <summary>
+    /// Container of the MDF data.
+    /// </summary>
+    public interface IMdfContainer
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LANNOLOR.Flooding.Interface.DataModule
+{
+    /// <summary>
+    /// Definition of the mesh.
+    /// </summary>
+    public interface IMeshDefinition
+    {
+    }
+}
