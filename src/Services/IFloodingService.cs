@@ -8,7 +8,7 @@ namespace LANNOLOR.Amelia.Flooding.Interface.Services
 {
     /// <summary>
     /// Contract for a service that exposes grid, mesh and simulation parameter data and loads,
-    /// saves and runs 2D flooding; the shown members say nothing of thread use or call order.
+    /// saves and runs 2D flooding.
     /// </summary>
     public interface IFloodingService
     {
